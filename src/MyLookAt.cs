@@ -3,6 +3,10 @@ using UnityEngine;
 
 [Serializable]
 public partial class MyLookAt : MonoBehaviour {
+	public Transform target;
+	public float speed;
+	public bool followHorizontal;
+	public bool followVertical;
 
 	public MyLookAt ()
     {
